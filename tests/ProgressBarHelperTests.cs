@@ -1,0 +1,40 @@
+using System.Windows.Forms;
+using ELLATRO.SSQuickTuner.AppMain;
+using Xunit;
+
+public class ProgressBarHelperTests {
+	[Fact]
+	public void IncreaseStopsAtPositionMax() {
+		var mainForm = new MainForm();
+		var bar = mainForm.pb_ProgressBar;
+		for (int i = 0; i <= bar.PositionMax; i++)
+			ProgressBarHelper.Increase(mainForm);
+		Assert.Equal(bar.PositionMax, bar.Position);
+	}
+
+	[Fact]
+	public void EndAndZeroEmptyTheBar() {
+		var mainForm = new MainForm();
+		var bar = mainForm.pb_ProgressBar;
+		bar.Position = 50;
+		ProgressBarHelper.End(mainForm);
+		Assert.Equal(0, bar.Position);
+		bar.Position = bar.PositionMax;
+		ProgressBarHelper.Zero(mainForm);
+		Assert.Equal(0, bar.Position);
+	}
+
+	[Theory]
+	[InlineData(20, 10, true)]
+	[InlineData(15, 10, false)]
+	[InlineData(20, 1, false)]
+	public void RefreshPumpsOnlyAtMultiplesOfInterval(int position, int interval, bool pumped) {
+		var mainForm = new MainForm();
+		mainForm.Show();
+		mainForm.pb_ProgressBar.Position = position;
+		bool ran = false;
+		mainForm.BeginInvoke((MethodInvoker)delegate { ran = true; });
+		ProgressBarHelper.Refresh(mainForm, interval);
+		Assert.Equal(pumped, ran);
+	}
+}
