@@ -22,13 +22,13 @@ namespace ELLATRO.SSQuickTuner.AppMain {
 				return;
 			}
 
-			// Only positions that are a multiple of interval pump the message loop, so
-			// Application.DoEvents runs roughly once per interval steps; with the default 10,
+			// Only positions that are a multiple of interval redraw the bar, and pump the
+			// message loop as well when doEvents is set; with the default 10,
 			// positions 0, 10, 20 qualify.
 			if (mainForm.pb_ProgressBar.Position % interval == 0) {
+				mainForm.pb_ProgressBar.Refresh();
 				if (doEvents)
-					mainForm.pb_ProgressBar.Refresh();
-				Application.DoEvents();
+					Application.DoEvents();
 			}
 		}
 

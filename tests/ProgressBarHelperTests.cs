@@ -25,16 +25,17 @@ public class ProgressBarHelperTests {
 	}
 
 	[Theory]
-	[InlineData(20, 10, true)]
-	[InlineData(15, 10, false)]
-	[InlineData(20, 1, false)]
-	public void RefreshPumpsOnlyAtMultiplesOfInterval(int position, int interval, bool pumped) {
+	[InlineData(20, 10, true, true)]
+	[InlineData(20, 10, false, false)]
+	[InlineData(15, 10, true, false)]
+	[InlineData(20, 1, true, false)]
+	public void RefreshPumpsOnlyAtMultiplesOfInterval(int position, int interval, bool doEvents, bool pumped) {
 		var mainForm = new MainForm();
 		mainForm.Show();
 		mainForm.pb_ProgressBar.Position = position;
 		bool ran = false;
 		mainForm.BeginInvoke((MethodInvoker)delegate { ran = true; });
-		ProgressBarHelper.Refresh(mainForm, interval);
+		ProgressBarHelper.Refresh(mainForm, interval, doEvents);
 		Assert.Equal(pumped, ran);
 	}
 }
